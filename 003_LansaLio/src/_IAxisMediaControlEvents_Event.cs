@@ -1,3 +1,4 @@
+using System.Runtime.InteropServices;
 using System.Security.Permissions;
 namespace LansaLio
 {
@@ -5,6 +6,7 @@ namespace LansaLio
 	/// Managed event view of the source interface; adding a handler subscribes to the COM
 	/// connection point.
 	/// </summary>
+	[ComEventInterface(typeof(_IAxisMediaControlEvents), typeof(_IAxisMediaControlEvents_EventProvider))]
 	public interface _IAxisMediaControlEvents_Event
 	{
 		event _IAxisMediaControlEvents_OnErrorEventHandler OnError;

@@ -113,21 +113,22 @@ namespace LansaLio
 		}
 
 		/// <summary>
-		/// The native ref flag is passed to the handler as out, so an attached handler must assign
-		/// it and that value goes back to the control; with no handler the caller's value is left
-		/// unchanged.
+		/// The flag is passed to the handler as out, so an attached handler must assign it and that
+		/// value goes back to the control; with no handler the control gets false.
 		/// </summary>
-		public void OnKeyDown (uint nKeyCode, int nInfo, ref bool bHandledInJS)
+		public void OnKeyDown (uint nKeyCode, int nInfo, out bool bHandledInJS)
 		{
+			bHandledInJS = false;
 			if(m_OnKeyDownDelegate != null) m_OnKeyDownDelegate (nKeyCode, nInfo, out bHandledInJS);
 		}
 
 		/// <summary>
-		/// Same contract as OnKeyDown: the handler's out value becomes the ref result seen by the
+		/// Same contract as OnKeyDown: the handler's out value becomes the result seen by the
 		/// control.
 		/// </summary>
-		public void OnKeyUp (uint nKeyCode, int nInfo, ref bool bHandledInJS)
+		public void OnKeyUp (uint nKeyCode, int nInfo, out bool bHandledInJS)
 		{
+			bHandledInJS = false;
 			if(m_OnKeyUpDelegate != null) m_OnKeyUpDelegate (nKeyCode, nInfo, out bHandledInJS);
 		}
 
