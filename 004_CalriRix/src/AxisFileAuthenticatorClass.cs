@@ -38,5 +38,17 @@ namespace CalriRix
 		[DispId(5)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void CancelAsync();
+
+		/// <summary>
+		/// Events are wired through the _IAxisFileAuthenticatorEvents source interface declared on
+		/// the class.
+		/// </summary>
+		public virtual extern event _IAxisFileAuthenticatorEvents_OnSignProgressChangedEventHandler OnSignProgressChanged;
+
+		public virtual extern event _IAxisFileAuthenticatorEvents_OnSignCompleteEventHandler OnSignComplete;
+
+		public virtual extern event _IAxisFileAuthenticatorEvents_OnVerifyProgressChangedEventHandler OnVerifyProgressChanged;
+
+		public virtual extern event _IAxisFileAuthenticatorEvents_OnVerifyCompleteEventHandler OnVerifyComplete;
 	}
 }
