@@ -287,6 +287,178 @@ namespace AxLansaLio {
     }
     
     /// <summary>
+    /// Windows Forms host of the control. The control's callbacks reach the multicaster that
+    /// CreateSink connects, and come out here as .NET events with this control as sender.
+    /// </summary>
+    [System.Windows.Forms.AxHost.ClsidAttribute("{745395c8-d0e1-4227-8586-624ca9a10a8d}")]
+    [System.ComponentModel.DesignTimeVisibleAttribute(true)]
+    public class AxAxisMediaControl : System.Windows.Forms.AxHost {
+        
+        private LansaLio.IAxisMediaControl ocx;
+        
+        private AxAxisMediaControlEventMulticaster eventMulticaster;
+        
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        
+        public AxAxisMediaControl() : 
+                base("745395c8-d0e1-4227-8586-624ca9a10a8d") {
+        }
+        
+        public event _IAxisMediaControlEvents_OnErrorEventHandler OnError;
+        
+        public event System.EventHandler OnNewImage;
+        
+        public new event _IAxisMediaControlEvents_OnClickEventHandler OnClick;
+        
+        public new event _IAxisMediaControlEvents_OnDoubleClickEventHandler OnDoubleClick;
+        
+        public new event _IAxisMediaControlEvents_OnMouseDownEventHandler OnMouseDown;
+        
+        public new event _IAxisMediaControlEvents_OnMouseUpEventHandler OnMouseUp;
+        
+        public new event _IAxisMediaControlEvents_OnMouseMoveEventHandler OnMouseMove;
+        
+        public event _IAxisMediaControlEvents_OnStatusChangeEventHandler OnStatusChange;
+        
+        public event _IAxisMediaControlEvents_OnJoyDownEventHandler OnJoyDown;
+        
+        public event _IAxisMediaControlEvents_OnJoyUpEventHandler OnJoyUp;
+        
+        public new event _IAxisMediaControlEvents_OnMouseWheelEventHandler OnMouseWheel;
+        
+        public event _IAxisMediaControlEvents_OnUserWindowChangedEventHandler OnUserWindowChanged;
+        
+        public event _IAxisMediaControlEvents_OnUserObjectChangedEventHandler OnUserObjectChanged;
+        
+        public new event _IAxisMediaControlEvents_OnKeyDownEventHandler OnKeyDown;
+        
+        public new event _IAxisMediaControlEvents_OnKeyUpEventHandler OnKeyUp;
+        
+        public event _IAxisMediaControlEvents_OnNewVideoSizeEventHandler OnNewVideoSize;
+        
+        protected override void CreateSink() {
+            try {
+                this.eventMulticaster = new AxAxisMediaControlEventMulticaster(this);
+                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(LansaLio._IAxisMediaControlEvents));
+            }
+            catch (System.Exception ) {
+            }
+        }
+        
+        protected override void DetachSink() {
+            try {
+                this.cookie.Disconnect();
+            }
+            catch (System.Exception ) {
+            }
+        }
+        
+        protected override void AttachInterfaces() {
+            try {
+                this.ocx = ((LansaLio.IAxisMediaControl)(this.GetOcx()));
+            }
+            catch (System.Exception ) {
+            }
+        }
+        
+        internal void RaiseOnOnError(object sender, _IAxisMediaControlEvents_OnErrorEvent e) {
+            if ((this.OnError != null)) {
+                this.OnError(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnNewImage(object sender, System.EventArgs e) {
+            if ((this.OnNewImage != null)) {
+                this.OnNewImage(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnClick(object sender, _IAxisMediaControlEvents_OnClickEvent e) {
+            if ((this.OnClick != null)) {
+                this.OnClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnDoubleClick(object sender, _IAxisMediaControlEvents_OnDoubleClickEvent e) {
+            if ((this.OnDoubleClick != null)) {
+                this.OnDoubleClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnMouseDown(object sender, _IAxisMediaControlEvents_OnMouseDownEvent e) {
+            if ((this.OnMouseDown != null)) {
+                this.OnMouseDown(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnMouseUp(object sender, _IAxisMediaControlEvents_OnMouseUpEvent e) {
+            if ((this.OnMouseUp != null)) {
+                this.OnMouseUp(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnMouseMove(object sender, _IAxisMediaControlEvents_OnMouseMoveEvent e) {
+            if ((this.OnMouseMove != null)) {
+                this.OnMouseMove(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnStatusChange(object sender, _IAxisMediaControlEvents_OnStatusChangeEvent e) {
+            if ((this.OnStatusChange != null)) {
+                this.OnStatusChange(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnJoyDown(object sender, _IAxisMediaControlEvents_OnJoyDownEvent e) {
+            if ((this.OnJoyDown != null)) {
+                this.OnJoyDown(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnJoyUp(object sender, _IAxisMediaControlEvents_OnJoyUpEvent e) {
+            if ((this.OnJoyUp != null)) {
+                this.OnJoyUp(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnMouseWheel(object sender, _IAxisMediaControlEvents_OnMouseWheelEvent e) {
+            if ((this.OnMouseWheel != null)) {
+                this.OnMouseWheel(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnUserWindowChanged(object sender, _IAxisMediaControlEvents_OnUserWindowChangedEvent e) {
+            if ((this.OnUserWindowChanged != null)) {
+                this.OnUserWindowChanged(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnUserObjectChanged(object sender, _IAxisMediaControlEvents_OnUserObjectChangedEvent e) {
+            if ((this.OnUserObjectChanged != null)) {
+                this.OnUserObjectChanged(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnKeyDown(object sender, _IAxisMediaControlEvents_OnKeyDownEvent e) {
+            if ((this.OnKeyDown != null)) {
+                this.OnKeyDown(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnKeyUp(object sender, _IAxisMediaControlEvents_OnKeyUpEvent e) {
+            if ((this.OnKeyUp != null)) {
+                this.OnKeyUp(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnNewVideoSize(object sender, _IAxisMediaControlEvents_OnNewVideoSizeEvent e) {
+            if ((this.OnNewVideoSize != null)) {
+                this.OnNewVideoSize(sender, e);
+            }
+        }
+    }
+    
+    /// <summary>
     /// With ClassInterfaceType.None, COM sees this class only through the _IAxisMediaControlEvents
     /// interface it implements. The control can therefore call back only those members, and each
     /// one forwards to the matching RaiseOn method on the parent.
