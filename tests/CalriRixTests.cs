@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using CalriRix;
@@ -47,6 +48,17 @@ public class CalriRixTests : IDisposable
     [Fact]
     public void DisposeReachesTheFinalizerThatUnadvisesEverySink()
     {
+        ((IDisposable)events).Dispose();
+
+        Assert.Empty(authenticator.Sinks);
+        Assert.Equal(0, authenticator.References);
+    }
+
+    [Fact]
+    public void DisposeGoesOnPastASinkTheAuthenticatorHasDropped()
+    {
+        authenticator.Sinks.Remove(authenticator.Sinks.Keys.First());
+
         ((IDisposable)events).Dispose();
 
         Assert.Empty(authenticator.Sinks);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using LansaLio;
@@ -79,6 +80,19 @@ public class LansaLioTests
         Assert.Empty(control.Sinks);
         Assert.Equal(0, control.References);
         Assert.Empty(received);
+    }
+
+    [Fact]
+    public void DisposeGoesOnPastASinkTheControlHasDropped()
+    {
+        events.OnNewImage += () => received.Add("image");
+        events.OnStatusChange += (n, o) => received.Add("status");
+        control.Sinks.Remove(control.Sinks.Keys.First());
+
+        ((IDisposable)events).Dispose();
+
+        Assert.Empty(control.Sinks);
+        Assert.Equal(0, control.References);
     }
 
     [Fact]

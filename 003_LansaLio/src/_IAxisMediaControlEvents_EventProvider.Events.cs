@@ -104,7 +104,8 @@ namespace LansaLio
 
         /// <summary>
         /// Called by Dispose: unadvises every sink still listed and releases the connection point,
-        /// as the remove_ methods do for the last one, so a later add looks it up again.
+        /// as the remove_ methods do for the last one, so a later add looks it up again. An Unadvise
+        /// that fails, for a sink the control has already dropped, is passed over.
         /// </summary>
         void Finalize()
         {
@@ -114,7 +115,13 @@ namespace LansaLio
                 {
                     foreach (_IAxisMediaControlEvents_SinkHelper oSink in m_aEventSinkHelpers)
                     {
-                        m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+                        try
+                        {
+                            m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+                        }
+                        catch (System.Exception)
+                        {
+                        }
                     }
                     Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 using System.Threading;
 
@@ -31,7 +32,8 @@ namespace CalriRix
 
 		/// <summary>
 		/// Reached from Dispose through object.Finalize, or from the collector: unadvises every sink
-		/// still listed and releases the connection point.
+		/// still listed and releases the connection point. An Unadvise that fails, for a sink the
+		/// authenticator has already dropped, is passed over: no exception leaves a finalizer.
 		/// </summary>
 		~_IAxisFileAuthenticatorEvents_EventProvider()
 		{
@@ -43,7 +45,13 @@ namespace CalriRix
 				{
 					foreach (_IAxisFileAuthenticatorEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
 					{
-						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						try
+						{
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						}
+						catch (Exception)
+						{
+						}
 					}
 					Marshal.ReleaseComObject(m_ConnectionPoint);
 					m_ConnectionPoint = null;
