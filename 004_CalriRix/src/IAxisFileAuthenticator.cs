@@ -8,7 +8,7 @@ namespace CalriRix
 	/// Dual interface. Calls follow declaration order in the vtable, so member order and DispIds
 	/// must match the native interface.
 	/// </summary>
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("5A8AB7C4-CFD2-43DE-98CE-487B7E3C0F8F")]
 	[ComImport]
 	public interface IAxisFileAuthenticator

@@ -9,7 +9,7 @@ namespace CalriRix
 	/// Dual interface. Member order sets the vtable slots and must match the native interface along
 	/// with the DispIds.
 	/// </summary>
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("501BD93B-4BA4-4AE8-9B6E-08B8CD004E3D")]
 	[ComImport]
 	public interface IAxisFileWriter

@@ -11,9 +11,9 @@ namespace CalriRix
 	/// 1 to 4 must stay unchanged.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[Guid("7470718F-6492-4A56-8A21-40797E42DCA3")]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _IAxisFileAuthenticatorEvents
 	{
 		/// <summary>
