@@ -43,7 +43,7 @@ namespace LansaLio
             // A failing HRESULT here surfaces as an exception before m_ConnectionPoint is
             // assigned, so the field stays null and the next add_ call tries the lookup again.
             m_ConnectionPointContainer.FindConnectionPoint(ref IID_Event, out oConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)oConnectionPoint;
+            m_ConnectionPoint = oConnectionPoint;
             // Reached only after the lookup succeeded, so a failed lookup leaves the previous list
             // untouched.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

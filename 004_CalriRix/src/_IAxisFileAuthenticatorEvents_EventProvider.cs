@@ -43,7 +43,7 @@ namespace CalriRix
 				163
 			});
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-			m_ConnectionPoint = (IConnectionPoint)ppCP;
+			m_ConnectionPoint = ppCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -95,15 +95,15 @@ namespace CalriRix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							_IAxisFileAuthenticatorEvents_SinkHelper sinkHelper = (_IAxisFileAuthenticatorEvents_SinkHelper)m_aEventSinkHelpers[num];
+							_IAxisFileAuthenticatorEvents_SinkHelper sinkHelper = (_IAxisFileAuthenticatorEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_OnSignProgressChangedDelegate != null && sinkHelper.m_OnSignProgressChangedDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// count was read before RemoveAt, so 1 means the list is now
 								// empty. Releasing the connection point and nulling both fields
@@ -116,9 +116,9 @@ namespace CalriRix
 								}
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -173,15 +173,15 @@ namespace CalriRix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							_IAxisFileAuthenticatorEvents_SinkHelper sinkHelper = (_IAxisFileAuthenticatorEvents_SinkHelper)m_aEventSinkHelpers[num];
+							_IAxisFileAuthenticatorEvents_SinkHelper sinkHelper = (_IAxisFileAuthenticatorEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_OnSignCompleteDelegate != null && sinkHelper.m_OnSignCompleteDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -191,9 +191,9 @@ namespace CalriRix
 								}
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -249,15 +249,15 @@ namespace CalriRix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							_IAxisFileAuthenticatorEvents_SinkHelper sinkHelper = (_IAxisFileAuthenticatorEvents_SinkHelper)m_aEventSinkHelpers[num];
+							_IAxisFileAuthenticatorEvents_SinkHelper sinkHelper = (_IAxisFileAuthenticatorEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_OnVerifyProgressChangedDelegate != null && sinkHelper.m_OnVerifyProgressChangedDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -267,9 +267,9 @@ namespace CalriRix
 								}
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -324,15 +324,15 @@ namespace CalriRix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							_IAxisFileAuthenticatorEvents_SinkHelper sinkHelper = (_IAxisFileAuthenticatorEvents_SinkHelper)m_aEventSinkHelpers[num];
+							_IAxisFileAuthenticatorEvents_SinkHelper sinkHelper = (_IAxisFileAuthenticatorEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_OnVerifyCompleteDelegate != null && sinkHelper.m_OnVerifyCompleteDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -342,9 +342,9 @@ namespace CalriRix
 								}
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -361,9 +361,9 @@ namespace CalriRix
 		/// The cast throws InvalidCastException unless the object implements
 		/// IConnectionPointContainer. No connection point is looked up until the first add.
 		/// </summary>
-		public _IAxisFileAuthenticatorEvents_EventProvider(object connectionPointContainer_Renamed)
+		public _IAxisFileAuthenticatorEvents_EventProvider(object connectionPointContainer)
 		{
-			m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer_Renamed;
+			m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
 		}
 
 		public void Dispose()
