@@ -39,9 +39,9 @@ namespace LansaLio
 		/// The null check and the call read the field twice, so a handler cleared from another
 		/// thread between them could make the call throw.
 		/// </summary>
-		public void OnError (int nErrorCode, string pErrorText)
+		public void OnError (int theErrorCode, string theErrorInfo)
 		{
-			if(m_OnErrorDelegate != null) m_OnErrorDelegate (nErrorCode, pErrorText);
+			if(m_OnErrorDelegate != null) m_OnErrorDelegate (theErrorCode, theErrorInfo);
 		}
 		
 		public void OnNewImage ()
@@ -49,92 +49,92 @@ namespace LansaLio
 			if(m_OnNewImageDelegate != null) m_OnNewImageDelegate ();
 		}
 		
-		public void OnClick (int x, int y)
+		public void OnClick (int X, int Y)
 		{
-			if(m_OnClickDelegate != null) m_OnClickDelegate (x, y);
+			if(m_OnClickDelegate != null) m_OnClickDelegate (X, Y);
 		}
 		
 		/// <summary>
 		/// Parameter names are kept as declared on the event interface and are passed through
 		/// unchanged.
 		/// </summary>
-		public void OnDoubleClick (int nSomething, int x, int y, int unkown1)
+		public void OnDoubleClick (int nButton, int nShiftState, int fX, int fY)
 		{
-			if(m_OnDoubleClickDelegate != null) m_OnDoubleClickDelegate (nSomething, x, y, unkown1);
+			if(m_OnDoubleClickDelegate != null) m_OnDoubleClickDelegate (nButton, nShiftState, fX, fY);
 		}
 		
-		public void OnMouseDown (int nSomething, int nButton, int x, int y)
+		public void OnMouseDown (int nButton, int nShiftState, int fX, int fY)
 		{
-			if(m_OnMouseDownDelegate != null) m_OnMouseDownDelegate (nSomething, nButton, x, y);
+			if(m_OnMouseDownDelegate != null) m_OnMouseDownDelegate (nButton, nShiftState, fX, fY);
 		}
 		
-		public void OnMouseUp (int nSomething, int nButton, int x, int y)
+		public void OnMouseUp (int nButton, int nShiftState, int fX, int fY)
 		{
-			if(m_OnMouseUpDelegate != null) m_OnMouseUpDelegate (nSomething, nButton, x, y);
+			if(m_OnMouseUpDelegate != null) m_OnMouseUpDelegate (nButton, nShiftState, fX, fY);
 		}
 
-		public void OnMouseMove (int nSomething, int nMouseButtons, int x, int y)
+		public void OnMouseMove (int nButton, int nShiftState, int fX, int fY)
 		{
-			if(m_OnMouseMoveDelegate != null) m_OnMouseMoveDelegate (nSomething, nMouseButtons, x, y);
+			if(m_OnMouseMoveDelegate != null) m_OnMouseMoveDelegate (nButton, nShiftState, fX, fY);
 		}
 
-		public void OnStatusChange (int iReason, int nCode)
+		public void OnStatusChange (int theNewStatus, int theOldStatus)
 		{
-			if(m_OnStatusChangeDelegate != null) m_OnStatusChangeDelegate (iReason, nCode);
+			if(m_OnStatusChangeDelegate != null) m_OnStatusChangeDelegate (theNewStatus, theOldStatus);
 		}
 	
-		public void OnJoyDown (int joyEvent)
+		public void OnJoyDown (int nButton)
 		{
-			if(m_OnJoyDownDelegate != null) m_OnJoyDownDelegate (joyEvent);
+			if(m_OnJoyDownDelegate != null) m_OnJoyDownDelegate (nButton);
 		}
 
-		public void OnJoyUp (int joyEvent)
+		public void OnJoyUp (int nButton)
 		{
-			if(m_OnJoyUpDelegate != null) m_OnJoyUpDelegate (joyEvent);
+			if(m_OnJoyUpDelegate != null) m_OnJoyUpDelegate (nButton);
 		}
 
-		public void OnMouseWheel (int nSomething, int nSomethingElse, int x, int y)
+		public void OnMouseWheel (int nShiftState, int Delta, int fX, int fY)
 		{
-			if(m_OnMouseWheelDelegate != null) m_OnMouseWheelDelegate (nSomething, nSomethingElse, x, y);
+			if(m_OnMouseWheelDelegate != null) m_OnMouseWheelDelegate (nShiftState, Delta, fX, fY);
 		}
 
 		/// <summary>
 		/// The first argument is a short, unlike the int leading arguments of the mouse events; the
 		/// delegate signature has to match.
 		/// </summary>
-		public void OnUserWindowChanged (short nSomething, int opt, int offsetX, int offsetY, int width, int height, bool aspectCorrection)
+		public void OnUserWindowChanged (short theID, int theXPos, int theYPos, int theWidth, int theHeight, int theState, bool isForced)
 		{
-			if(m_OnUserWindowChangedDelegate != null) m_OnUserWindowChangedDelegate (nSomething, opt, offsetX, offsetY, width, height, aspectCorrection);
+			if(m_OnUserWindowChangedDelegate != null) m_OnUserWindowChangedDelegate (theID, theXPos, theYPos, theWidth, theHeight, theState, isForced);
 		}
 
-		public void OnUserObjectChanged (int iType, int iId, string pszExtra1, string pszExtra2, int x, int y, int width, int height, bool bVisibility)
+		public void OnUserObjectChanged (int theID, int theType, string theData, string theName, int theColor1, int theColor2, int theFlags, int theState, bool isForced)
 		{
-			if(m_OnUserObjectChangedDelegate != null) m_OnUserObjectChangedDelegate (iType, iId, pszExtra1, pszExtra2, x, y, width, height, bVisibility);
+			if(m_OnUserObjectChangedDelegate != null) m_OnUserObjectChangedDelegate (theID, theType, theData, theName, theColor1, theColor2, theFlags, theState, isForced);
 		}
 
 		/// <summary>
 		/// The flag is passed to the handler as out, so an attached handler must assign it and that
 		/// value goes back to the control; with no handler the control gets false.
 		/// </summary>
-		public void OnKeyDown (uint nKeyCode, int nInfo, out bool bHandledInJS)
+		public void OnKeyDown (uint KeyCode, int Flags, out bool Handled)
 		{
-			bHandledInJS = false;
-			if(m_OnKeyDownDelegate != null) m_OnKeyDownDelegate (nKeyCode, nInfo, out bHandledInJS);
+			Handled = false;
+			if(m_OnKeyDownDelegate != null) m_OnKeyDownDelegate (KeyCode, Flags, out Handled);
 		}
 
 		/// <summary>
 		/// Same contract as OnKeyDown: the handler's out value becomes the result seen by the
 		/// control.
 		/// </summary>
-		public void OnKeyUp (uint nKeyCode, int nInfo, out bool bHandledInJS)
+		public void OnKeyUp (uint KeyCode, int Flags, out bool Handled)
 		{
-			bHandledInJS = false;
-			if(m_OnKeyUpDelegate != null) m_OnKeyUpDelegate (nKeyCode, nInfo, out bHandledInJS);
+			Handled = false;
+			if(m_OnKeyUpDelegate != null) m_OnKeyUpDelegate (KeyCode, Flags, out Handled);
 		}
 
-		public void OnNewVideoSize (int iNewWidth, int iNewHeight)
+		public void OnNewVideoSize (int theWidth, int theHeight)
 		{
-			if(m_OnNewVideoSizeDelegate != null) m_OnNewVideoSizeDelegate (iNewWidth, iNewHeight);
+			if(m_OnNewVideoSizeDelegate != null) m_OnNewVideoSizeDelegate (theWidth, theHeight);
 		}
 
 		#endregion
