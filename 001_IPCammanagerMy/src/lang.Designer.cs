@@ -33,8 +33,7 @@ namespace IPCammanager.My
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get
             {
-                MyComputer result = MyProject.m_ComputerObjectProvider.GetInstance;
-                return result;
+                return MyProject.m_ComputerObjectProvider.GetInstance;
             }
         }
 
@@ -46,8 +45,7 @@ namespace IPCammanager.My
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get
             {
-                MyApplication result = MyProject.m_AppObjectProvider.GetInstance;
-                return result;
+                return MyProject.m_AppObjectProvider.GetInstance;
             }
         }
         
@@ -59,8 +57,7 @@ namespace IPCammanager.My
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get
             {
-                global::Microsoft.VisualBasic.ApplicationServices.User result = MyProject.m_UserObjectProvider.GetInstance;
-                return result;
+                return MyProject.m_UserObjectProvider.GetInstance;
             }
         }
         
@@ -72,8 +69,7 @@ namespace IPCammanager.My
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get
             {
-                MyProject.MyWebServices result = MyProject.m_MyWebServicesObjectProvider.GetInstance;
-                return result;
+                return MyProject.m_MyWebServicesObjectProvider.GetInstance;
             }
         }
         
@@ -85,47 +81,41 @@ namespace IPCammanager.My
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public override bool Equals(object o)
             {
-                bool result = base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
-                return result;
+                return base.Equals(o);
             }
             
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public override int GetHashCode()
             {
-                int result = base.GetHashCode();
-                return result;
+                return base.GetHashCode();
             }
             
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             internal new global::System.Type GetType()
             {
-                global::System.Type result = typeof(global::IPCammanager.My.MyProject.MyWebServices);
-                return result;
+                return typeof(global::IPCammanager.My.MyProject.MyWebServices);
             }
             
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override string ToString()
             {
-                string result = base.ToString();
-                return result;
+                return base.ToString();
             }
             
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             private static T Create__Instance__<T>(T instance) where T : new()
             {
-                T result;
                 if (instance == null)
                 {
-                    result = new T();
+                    return new T();
                 }
                 else
                 {
-                    result = instance;
+                    return instance;
                 }
-                return result;
             }
             
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
@@ -455,8 +445,7 @@ namespace IPCammanager.My
         {
             get
             {
-                MySettings instance = defaultInstance;
-                return instance;
+                return defaultInstance;
             }
         }
     }
