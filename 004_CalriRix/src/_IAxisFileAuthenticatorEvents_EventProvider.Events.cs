@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using System.Threading;
 
 namespace CalriRix
 {
@@ -37,10 +36,8 @@ namespace CalriRix
 		/// </summary>
 		~_IAxisFileAuthenticatorEvents_EventProvider()
 		{
-			bool lockTaken = false;
-			try
+			lock (this)
 			{
-				Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint != null)
 				{
 					foreach (_IAxisFileAuthenticatorEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
@@ -56,13 +53,6 @@ namespace CalriRix
 					Marshal.ReleaseComObject(m_ConnectionPoint);
 					m_ConnectionPoint = null;
 					m_aEventSinkHelpers = null;
-				}
-			}
-			finally
-			{
-				if (lockTaken)
-				{
-					Monitor.Exit(this);
 				}
 			}
 		}

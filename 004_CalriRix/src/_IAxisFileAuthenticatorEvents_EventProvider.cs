@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
-using System.Threading;
 
 namespace CalriRix
 {
@@ -53,12 +52,10 @@ namespace CalriRix
 		/// </summary>
 		public void add_OnSignProgressChanged(_IAxisFileAuthenticatorEvents_OnSignProgressChangedEventHandler handler)
 		{
-			bool lockTaken = false;
-			try
+			lock (this)
 			{
 				// Locking on this instance keeps Init, Advise and list changes from different
 				// threads from interleaving.
-				Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -73,13 +70,6 @@ namespace CalriRix
 				sinkHelper.m_OnSignProgressChangedDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
-			finally
-			{
-				if (lockTaken)
-				{
-					Monitor.Exit(this);
-				}
-			}
 		}
 
 		/// <summary>
@@ -88,10 +78,8 @@ namespace CalriRix
 		/// </summary>
 		public void remove_OnSignProgressChanged(_IAxisFileAuthenticatorEvents_OnSignProgressChangedEventHandler handler)
 		{
-			bool lockTaken = false;
-			try
+			lock (this)
 			{
-				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
@@ -122,13 +110,6 @@ namespace CalriRix
 					}
 				}
 			}
-			finally
-			{
-				if (lockTaken)
-				{
-					Monitor.Exit(this);
-				}
-			}
 		}
 
 		/// <summary>
@@ -137,10 +118,8 @@ namespace CalriRix
 		/// </summary>
 		public void add_OnSignComplete(_IAxisFileAuthenticatorEvents_OnSignCompleteEventHandler handler)
 		{
-			bool lockTaken = false;
-			try
+			lock (this)
 			{
-				Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -152,13 +131,6 @@ namespace CalriRix
 				sinkHelper.m_OnSignCompleteDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
-			finally
-			{
-				if (lockTaken)
-				{
-					Monitor.Exit(this);
-				}
-			}
 		}
 
 		/// <summary>
@@ -166,10 +138,8 @@ namespace CalriRix
 		/// </summary>
 		public void remove_OnSignComplete(_IAxisFileAuthenticatorEvents_OnSignCompleteEventHandler handler)
 		{
-			bool lockTaken = false;
-			try
+			lock (this)
 			{
-				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
@@ -197,13 +167,6 @@ namespace CalriRix
 					}
 				}
 			}
-			finally
-			{
-				if (lockTaken)
-				{
-					Monitor.Exit(this);
-				}
-			}
 		}
 
 		/// <summary>
@@ -212,10 +175,8 @@ namespace CalriRix
 		/// </summary>
 		public void add_OnVerifyProgressChanged(_IAxisFileAuthenticatorEvents_OnVerifyProgressChangedEventHandler handler)
 		{
-			bool lockTaken = false;
-			try
+			lock (this)
 			{
-				Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -227,13 +188,6 @@ namespace CalriRix
 				sinkHelper.m_OnVerifyProgressChangedDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
-			finally
-			{
-				if (lockTaken)
-				{
-					Monitor.Exit(this);
-				}
-			}
 		}
 
 		/// <summary>
@@ -242,10 +196,8 @@ namespace CalriRix
 		/// </summary>
 		public void remove_OnVerifyProgressChanged(_IAxisFileAuthenticatorEvents_OnVerifyProgressChangedEventHandler handler)
 		{
-			bool lockTaken = false;
-			try
+			lock (this)
 			{
-				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
@@ -273,13 +225,6 @@ namespace CalriRix
 					}
 				}
 			}
-			finally
-			{
-				if (lockTaken)
-				{
-					Monitor.Exit(this);
-				}
-			}
 		}
 
 		/// <summary>
@@ -288,10 +233,8 @@ namespace CalriRix
 		/// </summary>
 		public void add_OnVerifyComplete(_IAxisFileAuthenticatorEvents_OnVerifyCompleteEventHandler handler)
 		{
-			bool lockTaken = false;
-			try
+			lock (this)
 			{
-				Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -303,13 +246,6 @@ namespace CalriRix
 				sinkHelper.m_OnVerifyCompleteDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
-			finally
-			{
-				if (lockTaken)
-				{
-					Monitor.Exit(this);
-				}
-			}
 		}
 
 		/// <summary>
@@ -317,10 +253,8 @@ namespace CalriRix
 		/// </summary>
 		public void remove_OnVerifyComplete(_IAxisFileAuthenticatorEvents_OnVerifyCompleteEventHandler handler)
 		{
-			bool lockTaken = false;
-			try
+			lock (this)
 			{
-				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
@@ -346,13 +280,6 @@ namespace CalriRix
 						}
 						while (index < count);
 					}
-				}
-			}
-			finally
-			{
-				if (lockTaken)
-				{
-					Monitor.Exit(this);
 				}
 			}
 		}
